@@ -22,6 +22,4 @@ internal sealed class _SmallBasicProgram {
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }
-    public _SmallBasicProgram() {
-    }
 }
